@@ -1,0 +1,9 @@
+namespace Protocols
+{
+    public enum ERoleSex
+    {
+        Other = 0,
+        Boy = 1,
+        Girl = 2
+    }
+}

@@ -1,0 +1,7 @@
+namespace Protocols
+{
+    public enum HttpMsgId : ushort
+    {
+        Ama = 1
+    }
+}

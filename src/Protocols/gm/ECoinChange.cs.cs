@@ -1,0 +1,9 @@
+namespace Protocols.gm
+{
+    public enum ECoinChange
+    {
+        gameCoin = 1,
+        makeCoin = 2,
+        usdtCoin = 3,
+    }
+}
