@@ -1,6 +1,8 @@
-// A game server's use of the library: decode a client request by id and answer it.
+// A game server's use of the library: decode a client request by id, answer it, frame a gm body.
 using System;
+using System.IO;
 using Protocols;
+using Protocols.gm;
 
 // The client's bytes of ModFriendSend_req (id 11050): roleId, then content.
 var client = new NS(false);
@@ -21,5 +23,22 @@ reply.write(output);
 Console.WriteLine($"reply {reply.getProtoid()}: {BitConverter.ToString(output.GetBuffer())}");
 
 Console.WriteLine(UserLoginRsp.ErrorID.PassWord_Wrong.ToMsg());
+
+// A protobuf body framed by its 6-byte head, then read back.
+var login = new BackLoginReq { account = "admin", password = "secret" };
+var body = new MemoryStream();
+login.Serialize(body);
+var head = new ProtoHead { CmdID = ProtoID.GetId(login.GetType()), BodyLen = (uint)body.Length };
+var frame = new MemoryStream();
+head.Serialize(frame);
+body.WriteTo(frame);
+Console.WriteLine($"frame: {BitConverter.ToString(frame.ToArray())}");
+
+frame.Position = 0;
+var readHead = new ProtoHead();
+readHead.Deserialize(frame);
+var bodyBytes = new MemoryStream(frame.ToArray(), (int)frame.Position, (int)readHead.BodyLen);
+var readLogin = (BackLoginReq)ProtoBody.Deserialize(bodyBytes, readHead.BodyType);
+Console.WriteLine($"frame {readHead.CmdID}: account={readLogin.account} password={readLogin.password}");
 
 RandWeight.Test();

@@ -11,14 +11,14 @@ namespace Protocols
     [ProtoContract()]
     public class ProtoBody
     {
-        internal int Serialize(System.IO.Stream stream)
+        public int Serialize(System.IO.Stream stream)
         {
             // Always returns 0; any serializer failure surfaces as an exception instead.
             ProtoBuf.Serializer.NonGeneric.Serialize(stream, this);
             return 0;
         }
 
-        internal static ProtoBody Deserialize(System.IO.Stream stream, Type bodyType)
+        public static ProtoBody Deserialize(System.IO.Stream stream, Type bodyType)
         {
             // The as-cast yields null when the deserialized object is not a ProtoBody.
             return ProtoBuf.Serializer.NonGeneric.Deserialize(bodyType, stream) as ProtoBody;

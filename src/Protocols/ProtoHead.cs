@@ -48,7 +48,7 @@ namespace Protocols
             return GetSerializeLength();
         }
 
-        internal int Serialize(Stream stream)
+        public int Serialize(Stream stream)
         {
             // On a little-endian machine, cmdID 0x0102 and bodyLen 10 produce the bytes 02 01 0A
             // 00 00 00.
@@ -57,7 +57,7 @@ namespace Protocols
             return 0;
         }
 
-        internal int Deserialize(Stream stream)
+        public int Deserialize(Stream stream)
         {
             // With fewer than six bytes left it returns -1 and reads nothing, so the caller can
             // wait for more data and retry from the same position.
