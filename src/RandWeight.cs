@@ -30,7 +30,7 @@ public class RandWeight
     private static int GetRandomSeed()
     {
         byte[] bytes = new byte[4];
-        System.Security.Cryptography.RNGCryptoServiceProvider rng = new System.Security.Cryptography.RNGCryptoServiceProvider();
+        using System.Security.Cryptography.RNGCryptoServiceProvider rng = new System.Security.Cryptography.RNGCryptoServiceProvider();
         rng.GetBytes(bytes);
         return BitConverter.ToInt32(bytes, 0);
     }

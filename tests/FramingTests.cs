@@ -43,6 +43,17 @@ public class FramingTests
     }
 
     [Fact]
+    public void RollNoticeItemReadsBack()
+    {
+        var body = new MemoryStream();
+        ProtoBuf.Serializer.Serialize(body, new stRollNoticeItem { uuid = 7, content = "公告", content_en = "notice" });
+        body.Position = 0;
+
+        var read = ProtoBuf.Serializer.Deserialize<stRollNoticeItem>(body);
+        Assert.Equal((7ul, "公告", "notice"), (read.uuid, read.content, read.content_en));
+    }
+
+    [Fact]
     public void ShortHeadReadsNothing()
     {
         var stream = new MemoryStream(new byte[7]) { Position = 2 };

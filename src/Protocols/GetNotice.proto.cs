@@ -4,6 +4,7 @@
  */
 namespace Protocols
 {
+    [global::ProtoBuf.ProtoContractAttribute()]
     public class stRollNoticeItem
     {
 
