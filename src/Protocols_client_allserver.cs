@@ -106,7 +106,7 @@ public class HomeGetHouseInfo_revc : BaseProto
 		}
 		else
 		{
-			b.WriteUInt32((uint)0);
+			b.WriteUInt32(0);
 		}
 		b.WriteUInt32(SkyResId);
 		b.WriteUInt32(GroundResId);
@@ -143,7 +143,7 @@ public class HomeGetQuickCreateList_revc : BaseProto
 		}
 		else
 		{
-			b.WriteUInt32((uint)0);
+			b.WriteUInt32(0);
 		}
 	}
 }
@@ -178,7 +178,7 @@ public class HomeGetTotalCreateList_revc : BaseProto
 		}
 		else
 		{
-			b.WriteUInt32((uint)0);
+			b.WriteUInt32(0);
 		}
 	}
 }
@@ -218,7 +218,7 @@ public class HomeQuickCreateListAdd_revc : BaseProto
 		}
 		else
 		{
-			b.WriteUInt32((uint)0);
+			b.WriteUInt32(0);
 		}
 	}
 }
@@ -258,7 +258,7 @@ public class HomeQuickCreateListRemove_revc : BaseProto
 		}
 		else
 		{
-			b.WriteUInt32((uint)0);
+			b.WriteUInt32(0);
 		}
 	}
 }

@@ -236,7 +236,7 @@ namespace Protocols
 
 		public void WriteArrayBuffer(byte[] byteArray)
 		{
-			WriteInt32 ((int)byteArray.Length);
+			WriteInt32 (byteArray.Length);
 			writer.Write (byteArray);
 		}
 

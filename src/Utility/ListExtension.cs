@@ -313,8 +313,7 @@ namespace Utility
                 var result = func.Invoke(param);
                 lstResults.Add(result);
             }
-            var lstRet = lstResults;
-            return lstRet.ToList();
+            return lstResults.ToList();
         }
 
         /// <summary>
