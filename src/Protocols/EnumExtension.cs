@@ -9,9 +9,9 @@ namespace Protocols
     public class EnumDescriptionAttribute : Attribute
     {
         private string m_strDescription;
-        public EnumDescriptionAttribute(string strPrinterName)
+        public EnumDescriptionAttribute(string strDescription)
         {
-            m_strDescription = strPrinterName;
+            m_strDescription = strDescription;
         }
         public string Description
         {

@@ -31,10 +31,10 @@ namespace Protocols
             Dictionary<string, ushort> map = new Dictionary<string, ushort>();
             // Unboxing each value to ushort needs MSGID's underlying type to be ushort. Where two
             // names share one value, GetName returns a single name for both.
-            foreach (ushort vv in Enum.GetValues(typeof(MSGID)))
+            foreach (ushort id in Enum.GetValues(typeof(MSGID)))
             {
-                string nn = Enum.GetName(typeof(MSGID), vv);
-                map[nn] = vv;
+                string name = Enum.GetName(typeof(MSGID), id);
+                map[name] = id;
             }
 
             Assembly assembly = Assembly.GetExecutingAssembly();
@@ -50,10 +50,10 @@ namespace Protocols
 
                     if (map.ContainsKey(key))
                     {
-                        ushort vv = map[key];
+                        ushort id = map[key];
 
-                        mapId2Types[vv] = t;
-                        mapType2Ids[t] = vv;
+                        mapId2Types[id] = t;
+                        mapType2Ids[t] = id;
                     }
                 }
             }
@@ -72,11 +72,11 @@ namespace Protocols
 
         public static Type GetType(MSGID msgid)
         {
-            ushort vv = (ushort)msgid;
+            ushort id = (ushort)msgid;
 
-            if (mapId2Types.ContainsKey(vv))
+            if (mapId2Types.ContainsKey(id))
             {
-                return mapId2Types[vv];
+                return mapId2Types[id];
             }
 
             return null;
@@ -92,10 +92,10 @@ namespace Protocols
             return 0;
         }
 
-        static IntervalClass obj = new IntervalClass();
-        class IntervalClass
+        static Initializer obj = new Initializer();
+        class Initializer
         {
-            public IntervalClass()
+            public Initializer()
             {
                 ProtoID.Init();
             }

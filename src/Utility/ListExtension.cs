@@ -80,11 +80,11 @@ namespace Utility
             if (selfList.Count == 0)
                 return null;
             var lst = new List<T>();
-            foreach (var electron in selfList)
+            foreach (var item in selfList)
             {
                 if (random.NextDouble() >= 0.5)
                 {
-                    lst.Add(electron);
+                    lst.Add(item);
                 }
             }
             return lst;
@@ -290,15 +290,15 @@ namespace Utility
         /// </summary>
         public static string MembersString<T>(this List<T> selfList)
         {
-            string a = "";
+            string text = "";
             for (int i = 0; i < selfList.Count; i++)
             {
-                var p = selfList[i];
+                var member = selfList[i];
                 if (i != 0)
-                    a += ",";
-                a += p.ToString();
+                    text += ",";
+                text += member.ToString();
             }
-            return a;
+            return text;
         }
 
         /// <summary>
