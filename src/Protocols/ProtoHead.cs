@@ -37,9 +37,7 @@ namespace Protocols
         internal static int GetSerializeLength()
         {
             //We write ushort and uint here
-            //sizeof(ushort) = 2;
-            //sizeof(uint) = 4;
-            return 2 + 4;
+            return sizeof(ushort) + sizeof(uint);
         }
 
         //member
